@@ -162,6 +162,26 @@ namespace WelraVan {
     }
     
     ///<summary>
+    ///Event interface for the WelraVan.__xnDialogs events
+    ///</summary>
+    [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+    public interface __xnDialogs_Event {
+        event __xnDialogs_WMCommandEventHandler WMCommand;
+        
+        event __xnDialogs_InitDialogEventHandler InitDialog;
+        
+        event __xnDialogs_FileChangeEventHandler FileChange;
+        
+        event __xnDialogs_FolderChangeEventHandler FolderChange;
+        
+        event __xnDialogs_DialogOKEventHandler DialogOK;
+        
+        event __xnDialogs_TypeChangeEventHandler TypeChange;
+        
+        event __xnDialogs_DialogCloseEventHandler DialogClose;
+    }
+    
+    ///<summary>
     ///Event provider for the WelraVan.__xnDialogs events
     ///</summary>
     internal sealed class __xnDialogs_EventProvider: __xnDialogs_Event, IDisposable {
@@ -645,6 +665,49 @@ namespace WelraVan {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(objSource));
         }
 
+        event __xnDialogs_WMCommandEventHandler __xnDialogs_Event.WMCommand { add { add_WMCommand(value); } remove { remove_WMCommand(value); } }
+        
+        event __xnDialogs_InitDialogEventHandler __xnDialogs_Event.InitDialog { add { add_InitDialog(value); } remove { remove_InitDialog(value); } }
+        
+        event __xnDialogs_FileChangeEventHandler __xnDialogs_Event.FileChange { add { add_FileChange(value); } remove { remove_FileChange(value); } }
+        
+        event __xnDialogs_FolderChangeEventHandler __xnDialogs_Event.FolderChange { add { add_FolderChange(value); } remove { remove_FolderChange(value); } }
+        
+        event __xnDialogs_DialogOKEventHandler __xnDialogs_Event.DialogOK { add { add_DialogOK(value); } remove { remove_DialogOK(value); } }
+        
+        event __xnDialogs_TypeChangeEventHandler __xnDialogs_Event.TypeChange { add { add_TypeChange(value); } remove { remove_TypeChange(value); } }
+        
+        event __xnDialogs_DialogCloseEventHandler __xnDialogs_Event.DialogClose { add { add_DialogClose(value); } remove { remove_DialogClose(value); } }
+        
+        /// <summary>
+        /// Unadvises every sink still connected, then releases the connection point and resets
+        /// both fields to null, as the last remove_ does.
+        /// </summary>
+        public void Finalize() {
+            Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if ((index < count)) {
+                        do {
+                            __xnDialogs_SinkHelper sinkObject = ((__xnDialogs_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while ((index < count));
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
+            return;
+        }
+        
         public void Dispose() {
             Finalize();
             GC.SuppressFinalize(this);

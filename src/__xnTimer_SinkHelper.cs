@@ -51,6 +51,14 @@ namespace WelraVan {
     }
     
     ///<summary>
+    ///Event interface for the WelraVan.__xnTimer events
+    ///</summary>
+    [ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+    public interface __xnTimer_Event {
+        event __xnTimer_OnTimerEventHandler OnTimer;
+    }
+    
+    ///<summary>
     ///Event provider for the WelraVan.__xnTimer events
     ///</summary>
     internal sealed class __xnTimer_EventProvider: __xnTimer_Event, IDisposable {
@@ -167,6 +175,37 @@ namespace WelraVan {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(objSource));
         }
 
+        event __xnTimer_OnTimerEventHandler __xnTimer_Event.OnTimer { add { add_OnTimer(value); } remove { remove_OnTimer(value); } }
+        
+        /// <summary>
+        /// Unadvises every sink still connected, then releases the connection point and resets
+        /// both fields to null, as the last remove_OnTimer does.
+        /// </summary>
+        public void Finalize() {
+            Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if ((index < count)) {
+                        do {
+                            __xnTimer_SinkHelper sinkObject = ((__xnTimer_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while ((index < count));
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
+            return;
+        }
+        
         public void Dispose() {
             Finalize();
             GC.SuppressFinalize(this);
